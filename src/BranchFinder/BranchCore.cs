@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 namespace BranchFinder {
-    public static class BranchCore {
+    namespace BranchCore {
         public class PTypes {
             public string Name, Pattern;
             public int AnalyzeDistance;

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BranchCore;
+using BranchFinder.BranchCore;
 
 namespace BranchFinder
 {

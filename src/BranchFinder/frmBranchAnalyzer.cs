@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using BranchCore;
+using BranchFinder.BranchCore;
 
 namespace BranchFinder
 {

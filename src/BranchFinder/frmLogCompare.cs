@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.IO;
 using System.Linq;
-using BranchCore;
+using BranchFinder.BranchCore;
 
 namespace BranchFinder
 {

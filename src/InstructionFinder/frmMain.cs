@@ -76,6 +76,7 @@ namespace InstructionFinder
 				}
 
 				cbparsetype.Items.Clear();
+				PatternTypes.Clear();
 				XmlTextReader reader;
 				using (reader = new XmlTextReader(XmlPath))
 				{
@@ -165,6 +166,7 @@ namespace InstructionFinder
 
 				FoundBranches.Clear();
 				FoundRedundantBranches.Clear();
+				BranchedCheck.Branch = null;
 				FileLoadProgress = 0;
 				// A separate pass counts lines only to give the progress bars their maximum.
 				FileLoadProgressMaximum = (from line in File.ReadLines(MyParams.Path) select line).Count();
