@@ -8,8 +8,6 @@ namespace BranchFinder
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new InstructionFinder.frmMain());
         }
     }
