@@ -81,7 +81,7 @@ namespace BranchFinder.Tests
                 Drop(Get<ListBox>(frm, "lstFound"), Log(X86));
                 Listed(frm);
 
-                Assert.Equal(X86Rows.Select(row => row.Substring(0, row.IndexOf(" |")).TrimEnd()), Rows(Get<ListBox>(frm, "lstFound")));
+                Assert.Equal(X86Lines, Rows(Get<ListBox>(frm, "lstFound")));
             }
         }
 
@@ -183,7 +183,7 @@ namespace BranchFinder.Tests
                 string saved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
                 Answer(saved);
                 Get<Button>(frm, "cmdsaveBranches").PerformClick();
-                Assert.Equal(X86Rows.Select(row => row.Substring(0, row.IndexOf(" |")).TrimEnd()), File.ReadAllLines(saved));
+                Assert.Equal(X86Lines, File.ReadAllLines(saved));
                 Assert.Equal(new[] { "Save Successful: Branches Saved to " + saved }, Boxes);
 
                 saved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

@@ -47,6 +47,9 @@ namespace BranchFinder.Tests
             "0040100C  JMP  00401040 |E:1|T:1|F:0",
         };
 
+        /// <summary>The same branches as bare branch lines, without padding or counts.</summary>
+        public static readonly string[] X86Lines = X86Rows.Select(row => row.Substring(0, row.IndexOf(" |")).TrimEnd()).ToArray();
+
         /// <summary>
         /// MIPS trace, analyze distance 2: the BNE's target follows its delay slot, so it is
         /// taken; the BEQ is not.
