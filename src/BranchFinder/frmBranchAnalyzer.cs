@@ -189,11 +189,10 @@ namespace BranchFinder
                     
                     if (lstbx.Name == "lstAlways")
                     {
-                        // Always[SelectedIndex] indexes the list by the clicked row, so this
-                        // assumes item N of Always is the branch shown at row N. A click below the
-                        // last row gives -1 and throws here; the catch swallows it, so the
-                        // selection stays cleared and the count label keeps its old value.
-                        IndexSelections = Always.Where(br => br.BranchToAddress == Always[SelectedIndex].BranchToAddress).Select(br => br.ListIndex).ToList();
+                        // The clicked row indexes Always, so this assumes item N of Always is the
+                        // branch shown at row N. A click below the last row gives -1, which
+                        // matches no branch, so nothing is selected and the label reads 0.
+                        IndexSelections = Always.Where(br => br.BranchToAddress == Always.ElementAtOrDefault(SelectedIndex)?.BranchToAddress).Select(br => br.ListIndex).ToList();
                         foreach (int indx in IndexSelections)
                         {
                             i = indx;
@@ -202,7 +201,7 @@ namespace BranchFinder
                     }
                     else if (lstbx.Name == "lstNever")
                     {
-                        IndexSelections = Never.Where(br => br.BranchToAddress == Never[SelectedIndex].BranchToAddress).Select(br => br.ListIndex).ToList();
+                        IndexSelections = Never.Where(br => br.BranchToAddress == Never.ElementAtOrDefault(SelectedIndex)?.BranchToAddress).Select(br => br.ListIndex).ToList();
                         foreach (int indx in IndexSelections)
                         {
                             i = indx;
@@ -211,7 +210,7 @@ namespace BranchFinder
                     }
                     else if (lstbx.Name == "lstSometimes")
                     {
-                        IndexSelections = Sometimes.Where(br => br.BranchToAddress == Sometimes[SelectedIndex].BranchToAddress).Select(br => br.ListIndex).ToList();
+                        IndexSelections = Sometimes.Where(br => br.BranchToAddress == Sometimes.ElementAtOrDefault(SelectedIndex)?.BranchToAddress).Select(br => br.ListIndex).ToList();
                         foreach (int indx in IndexSelections)
                         {
                             i = indx;

@@ -55,10 +55,12 @@ namespace BranchFinder
         /// <summary>
         /// Runs on a worker thread. It parses the dropped or chosen log into FoundBranches, then
         /// fills the four filtered lists by address against OriginalBranches. Any exception is
-        /// written to the console and the lists are left as they were.
+        /// shown in a message box and the lists are left as they were. A load started while
+        /// another runs waits for it, as both fill the same lists.
         /// </summary>
         public void Load_File(Object Path)
         {
+            lock (BranchedCheck)
             try
             {
                 // Path is boxed as object because ParameterizedThreadStart takes only one object
@@ -253,7 +255,7 @@ namespace BranchFinder
             }
             catch (Exception ex)
             {
-                Console.Write(ex.ToString());
+                MessageBox.Show("Problem loading the log file!  Error:" + Environment.NewLine + ex.Message, "Problem with Log", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 

@@ -156,10 +156,12 @@ namespace InstructionFinder
 		}
 
 		//
-		// Load the file and parse it into a list<string>
+		// Load the file and parse it into a list<string>; a load started while another runs
+		// waits for it, as both fill the same lists.
 		//
 		private void Load_File(object Path)
 		{
+			lock (BranchedCheck)
 			try
 			{
 				LoadPath MyParams = (LoadPath)Path;
@@ -328,7 +330,7 @@ namespace InstructionFinder
 			}
 			catch (Exception ex)
 			{
-				Console.Write(ex.ToString());
+				MessageBox.Show("Problem loading the log file!  Error:" + Environment.NewLine + ex.Message, "Problem with Log", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 
@@ -535,7 +537,7 @@ namespace InstructionFinder
 					{
 						// A left click selects every row whose branch-to address equals that of
 						// the clicked row.
-						BranchIndex = FoundBranches.Where(br => br.BranchToAddress == FoundBranches[SelectedIndex].BranchToAddress).Select(br => br.ListIndex).ToList();
+						BranchIndex = FoundBranches.Where(br => br.BranchToAddress == FoundBranches.ElementAtOrDefault(SelectedIndex)?.BranchToAddress).Select(br => br.ListIndex).ToList();
 						foreach (int Index in BranchIndex)
 						{
 							B.SetSelected(Index, true);
@@ -543,7 +545,7 @@ namespace InstructionFinder
 					}
 					else
 					{
-						BranchIndex = FoundRedundantBranches.Where(br => br.BranchToAddress == FoundRedundantBranches[SelectedIndex].BranchToAddress).Select(br => br.ListIndex).ToList();
+						BranchIndex = FoundRedundantBranches.Where(br => br.BranchToAddress == FoundRedundantBranches.ElementAtOrDefault(SelectedIndex)?.BranchToAddress).Select(br => br.ListIndex).ToList();
 						foreach (int Index in BranchIndex)
 						{
 							B.SetSelected(Index, true);

@@ -112,6 +112,18 @@ namespace BranchFinder.Tests
         }
 
         [Fact]
+        public void ADropWhileALoadRunsListsTheDroppedLog()
+        {
+            using (frmMain frm = Main())
+            {
+                Drop(frm, Log(Loop(30000)));
+                Drop(frm, Log(Loop(30001)));
+
+                Until(() => Rows(Get<ListBox>(frm, "lstFound")).SequenceEqual(new[] { "00401050  JZ  00401060 |E:30001|T:0|F:30001" }));
+            }
+        }
+
+        [Fact]
         public void ProcessRereadsTheFileWithTheChosenLogType()
         {
             using (frmMain frm = Loaded(new[] { "00401005  JNZ 00401020", "80001004: BNE V0, V1, 0x80001010" }))

@@ -87,6 +87,23 @@ namespace BranchFinder.Tests
         }
 
         [Fact]
+        public void LogCompareDropWhileALoadRunsListsTheDroppedLog()
+        {
+            // The JZ at 00401023 is taken here and not in X86, so no "Nothing Found" box comes.
+            string[] start = { "00401023  JZ 00401040", "00401040  RET" };
+            using (frmMain frm = Loaded(X86))
+            {
+                Answer(Log(start.Concat(Loop(30000)).ToArray()));
+                using (frmLogCompare logCompare = Opened<frmLogCompare>(() => Get<Button>(frm, "cmdBranchCompare").PerformClick()))
+                {
+                    Drop(logCompare, Log(start.Concat(Loop(30001)).ToArray()));
+
+                    Until(() => Rows(Get<ListBox>(logCompare, "lstCompareExclusive")).SequenceEqual(new[] { "00401050  JZ  00401060 |E:30001|T:0|F:30001" }));
+                }
+            }
+        }
+
+        [Fact]
         public void PatternMatchDoubleClickSelectsTheBranchInTheRedundantListAtTheTop()
         {
             string[] jumps = Enumerable.Range(0, 100).Select(i => (0x00402000 + i * 4).ToString("X8") + "  JMP 00401000").ToArray();

@@ -64,6 +64,15 @@ namespace BranchFinder.Tests
             "80001018: SW V0, 0(SP)",
         };
 
+        /// <summary>
+        /// The JZ at 00401050 run the given number of times, never taken: a log long enough to
+        /// be still loading when the next one is dropped.
+        /// </summary>
+        public static string[] Loop(int times)
+        {
+            return Enumerable.Repeat(new[] { "00401050  JZ 00401060", "00401052  NOP" }, times).SelectMany(pair => pair).ToArray();
+        }
+
         public static string Log(params string[] lines)
         {
             string path = Path.GetTempFileName();
